@@ -12,7 +12,7 @@ using Android.Net;
 
 namespace DuaQunoot
 {
-    [Activity(Label = "DuaQunoot", Theme = "@style/CustomTheme", MainLauncher = false, NoHistory = true, ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.AdjustPan, ConfigurationChanges = (ConfigChanges.Orientation | ConfigChanges.ScreenSize))]
+    [Activity(Label = "DuaQunoot", Theme = "@style/CustomTheme", MainLauncher = true, NoHistory = true, ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.AdjustPan, ConfigurationChanges = (ConfigChanges.Orientation | ConfigChanges.ScreenSize))]
     public class MainActivity : Activity, MediaPlayer.IOnCompletionListener
     {
         static TextView tv_du_title, tv_q_0_0, tv_q_0_1, tv_q_0_2, tv_q_0_3;

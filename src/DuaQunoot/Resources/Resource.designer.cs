@@ -48,7 +48,7 @@ namespace DuaQunoot {
 		public class Array {
 			
 			// aapt resource value: 0x7f0d0000
-			public const int stop_points_array = 2131558400;
+			public const int du_a_e_titles = 2131558400;
 			
 			static Array() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1518,10 +1518,10 @@ namespace DuaQunoot {
 			public const int showTitle = 2131361805;
 			
 			// aapt resource value: 0x7f0a0072
-			public const int spinner_from = 2131361906;
+			public const int stop_from_spinner = 2131361906;
 			
 			// aapt resource value: 0x7f0a0073
-			public const int spinner_to = 2131361907;
+			public const int stop_to_spinner = 2131361907;
 			
 			// aapt resource value: 0x7f0a001e
 			public const int split_action_bar = 2131361822;
@@ -1748,10 +1748,10 @@ namespace DuaQunoot {
 			public const int abc_simple_decor = 2130903063;
 			
 			// aapt resource value: 0x7f030018
-			public const int Main = 2130903064;
+			public const int du_qunoot = 2130903064;
 			
 			// aapt resource value: 0x7f030019
-			public const int RepeatDialogLayout = 2130903065;
+			public const int repeat_popup = 2130903065;
 			
 			// aapt resource value: 0x7f03001a
 			public const int support_simple_spinner_dropdown_item = 2130903066;
@@ -1770,106 +1770,106 @@ namespace DuaQunoot {
 			public const int dua_qunoot = 2131034112;
 			
 			// aapt resource value: 0x7f050001
-			public const int q_0_0 = 2131034113;
+			public const int du_0_0 = 2131034113;
 			
 			// aapt resource value: 0x7f050002
-			public const int q_0_1 = 2131034114;
+			public const int du_0_1 = 2131034114;
 			
 			// aapt resource value: 0x7f050003
-			public const int q_0_2 = 2131034115;
+			public const int du_0_2 = 2131034115;
 			
 			// aapt resource value: 0x7f050004
-			public const int q_0_3 = 2131034116;
+			public const int du_0_3 = 2131034116;
 			
 			// aapt resource value: 0x7f050005
-			public const int q_1_0 = 2131034117;
+			public const int du_1_0 = 2131034117;
 			
 			// aapt resource value: 0x7f050006
-			public const int q_1_1 = 2131034118;
+			public const int du_1_1 = 2131034118;
 			
 			// aapt resource value: 0x7f050007
-			public const int q_1_2 = 2131034119;
+			public const int du_1_2 = 2131034119;
 			
 			// aapt resource value: 0x7f050008
-			public const int q_1_3 = 2131034120;
+			public const int du_1_3 = 2131034120;
 			
 			// aapt resource value: 0x7f050009
-			public const int q_2_0 = 2131034121;
+			public const int du_2_0 = 2131034121;
 			
 			// aapt resource value: 0x7f05000a
-			public const int q_2_1 = 2131034122;
+			public const int du_2_1 = 2131034122;
 			
 			// aapt resource value: 0x7f05000b
-			public const int q_2_2 = 2131034123;
+			public const int du_2_2 = 2131034123;
 			
 			// aapt resource value: 0x7f05000c
-			public const int q_3_0 = 2131034124;
+			public const int du_3_0 = 2131034124;
 			
 			// aapt resource value: 0x7f05000d
-			public const int q_3_1 = 2131034125;
+			public const int du_3_1 = 2131034125;
 			
 			// aapt resource value: 0x7f05000e
-			public const int q_3_2 = 2131034126;
+			public const int du_3_2 = 2131034126;
 			
 			// aapt resource value: 0x7f05000f
-			public const int q_3_3 = 2131034127;
+			public const int du_3_3 = 2131034127;
 			
 			// aapt resource value: 0x7f050010
-			public const int q_3_4 = 2131034128;
+			public const int du_3_4 = 2131034128;
 			
 			// aapt resource value: 0x7f050011
-			public const int q_3_5 = 2131034129;
+			public const int du_3_5 = 2131034129;
 			
 			// aapt resource value: 0x7f050012
-			public const int q_4_0 = 2131034130;
+			public const int du_4_0 = 2131034130;
 			
 			// aapt resource value: 0x7f050013
-			public const int q_4_1 = 2131034131;
+			public const int du_4_1 = 2131034131;
 			
 			// aapt resource value: 0x7f050014
-			public const int q_4_2 = 2131034132;
+			public const int du_4_2 = 2131034132;
 			
 			// aapt resource value: 0x7f050015
-			public const int q_4_3 = 2131034133;
+			public const int du_4_3 = 2131034133;
 			
 			// aapt resource value: 0x7f050016
-			public const int q_4_4 = 2131034134;
+			public const int du_4_4 = 2131034134;
 			
 			// aapt resource value: 0x7f050017
-			public const int q_4_5 = 2131034135;
+			public const int du_4_5 = 2131034135;
 			
 			// aapt resource value: 0x7f050018
-			public const int q_5_0 = 2131034136;
+			public const int du_5_0 = 2131034136;
 			
 			// aapt resource value: 0x7f050019
-			public const int q_5_1 = 2131034137;
+			public const int du_5_1 = 2131034137;
 			
 			// aapt resource value: 0x7f05001a
-			public const int q_5_2 = 2131034138;
+			public const int du_5_2 = 2131034138;
 			
 			// aapt resource value: 0x7f05001b
-			public const int q_5_3 = 2131034139;
+			public const int du_5_3 = 2131034139;
 			
 			// aapt resource value: 0x7f05001c
-			public const int q_5_4 = 2131034140;
+			public const int du_5_4 = 2131034140;
 			
 			// aapt resource value: 0x7f05001d
-			public const int q_5_5 = 2131034141;
+			public const int du_5_5 = 2131034141;
 			
 			// aapt resource value: 0x7f05001e
-			public const int q_5_6 = 2131034142;
+			public const int du_5_6 = 2131034142;
 			
 			// aapt resource value: 0x7f05001f
-			public const int q_6_0 = 2131034143;
+			public const int du_6_0 = 2131034143;
 			
 			// aapt resource value: 0x7f050020
-			public const int q_6_1 = 2131034144;
+			public const int du_6_1 = 2131034144;
 			
 			// aapt resource value: 0x7f050021
-			public const int q_6_2 = 2131034145;
+			public const int du_6_2 = 2131034145;
 			
 			// aapt resource value: 0x7f050022
-			public const int q_6_3 = 2131034146;
+			public const int du_6_3 = 2131034146;
 			
 			static Raw() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
