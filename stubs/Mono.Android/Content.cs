@@ -86,12 +86,9 @@ namespace Android.Content.Res
 
         internal static Resources Of(Assembly app)
         {
-            lock (loaded)
-            {
-                if (!loaded.TryGetValue(app, out Resources resources))
-                    loaded[app] = resources = new Resources(app);
-                return resources;
-            }
+            if (!loaded.TryGetValue(app, out Resources resources))
+                loaded[app] = resources = new Resources(app);
+            return resources;
         }
 
         internal string Find(params string[] path)

@@ -60,9 +60,9 @@ namespace Phone
                 return "the app is not on screen";
             Activity app = phone.Current;
             AlertDialog dialog = app.OpenDialogs.LastOrDefault() as AlertDialog;
-            string label = string.Join(" ", words.Skip(1));
             if (words[0] == "press")
             {
+                string label = string.Join(" ", words.Skip(1));
                 Button button = Buttons(dialog).FirstOrDefault(b => b.Text == label);
                 if (button == null)
                     return "no button " + label;
