@@ -100,7 +100,7 @@ namespace DuaQunoot.Tests
             Assert.Equal(("du_0_1", MediaPlayerState.Started), (player.Source, player.State));
             Assert.Equal((Color.Yellow, Color.Transparent), (Word(1).BackgroundColor, Word(0).BackgroundColor));
 
-            player.SeekTo(500);
+            ((MainActivity)App).GoTo(500);
             Tap(Resource.Id.btn_play_pause);
             Assert.Equal((MediaPlayerState.Paused, PlayGlyph), (player.State, PlayPause.Text));
 
