@@ -109,7 +109,7 @@ namespace DuaQunoot.Tests
             Assert.Equal(("du_0_1", MediaPlayerState.Started, 500, PauseGlyph), (player.Source, player.State, player.CurrentPosition, PlayPause.Text));
 
             Assert.Equal(33, Recite().Count);
-            Assert.Equal(("du_6_3", MediaPlayerState.PlaybackCompleted), (player.Source, player.State));
+            Assert.Equal(("du_6_3", MediaPlayerState.End), (player.Source, player.State));
             Assert.Equal((PlayGlyph, Color.Transparent), (PlayPause.Text, Word(33).BackgroundColor));
         }
 
@@ -149,6 +149,9 @@ namespace DuaQunoot.Tests
             Repeat(5, 6, "");
             Assert.Equal(new[] { "du_1_1", "du_1_2" }, Recite());
             Assert.Equal(PlayGlyph, PlayPause.Text);
+
+            Tap(Resource.Id.btn_play_pause);
+            Assert.Equal(new[] { "du_1_1", "du_1_2" }, Recite());
         }
 
         [Fact]
@@ -190,6 +193,14 @@ namespace DuaQunoot.Tests
             MediaPlayer.Current.ReachEnd();
             Assert.Equal("du_0_2", MediaPlayer.Current.Source);
             Assert.Equal((Color.Yellow, Color.Transparent), (Word(2).BackgroundColor, Word(1).BackgroundColor));
+
+            Tap(Resource.Id.btn_stop);
+            phone.Home();
+            phone.Open();
+            Assert.NotEqual(Color.Yellow, Word(0).BackgroundColor);
+            Assert.Equal(PlayGlyph, PlayPause.Text);
+            Tap(Resource.Id.btn_play_pause);
+            Assert.Equal(("du_0_0", MediaPlayerState.Started), (MediaPlayer.Current.Source, MediaPlayer.Current.State));
         }
     }
 }

@@ -215,6 +215,7 @@ namespace DuaQunoot
             Android.App.AlertDialog.Builder alertDialogbuilder = new Android.App.AlertDialog.Builder(this);
             alertDialogbuilder.SetView(promptView);
 
+            int savedFrom = OrignialFromSound, savedTo = ToSound;
             Spinner from_point = promptView.FindViewById<Spinner>(Resource.Id.stop_from_spinner);
             Spinner to_point = promptView.FindViewById<Spinner>(Resource.Id.stop_to_spinner);
             EditText et_repeat = promptView.FindViewById<EditText>(Resource.Id.et_repeat);
@@ -240,6 +241,7 @@ namespace DuaQunoot
             {
                 if (FromSound > ToSound)
                 {
+                    FromSound = OrignialFromSound = savedFrom; ToSound = savedTo;
                     RepeatRangeValidation();
                     return;
                 }
@@ -252,7 +254,7 @@ namespace DuaQunoot
 
             })
             .SetNegativeButton("Cancel", (e, t) =>
-            { alertDialogbuilder.Dispose(); });
+            { FromSound = OrignialFromSound = savedFrom; ToSound = savedTo; alertDialogbuilder.Dispose(); });
 
             Android.App.AlertDialog alert13 = alertDialogbuilder.Create();
             alert13.Show();
@@ -318,7 +320,8 @@ namespace DuaQunoot
             btn_play_pause.Text = GetText(Resource.String.fa_play);
 
             HighlightColor(true);
-            FromSound = 0;
+            FromSound = OrignialFromSound;
+            DoneRepeat = 1;
         }
 
         void Btn_Repeat_Click(object sender, EventArgs e)
@@ -330,6 +333,7 @@ namespace DuaQunoot
 
             HighlightColor(true);
             FromSound = 0;
+            DoneRepeat = 1;
 
 
             ShowRepeatDialog();
@@ -441,6 +445,8 @@ namespace DuaQunoot
                 {
                     DoneRepeat = 1;
                     ToPause = 1;
+                    FromSound = OrignialFromSound;
+                    Stop();
 
                     btn_play_pause.Text = GetText(Resource.String.fa_play);
                 }
@@ -472,7 +478,7 @@ namespace DuaQunoot
         protected override void OnResume()
         {
             base.OnResume();
-            if (OnPuaseState.Equals(1))
+            if (OnPuaseState.Equals(1) && ToPause.Equals(0))
             {
                 ToPause = 0;
                 btn_play_pause.Text = GetText(Resource.String.fa_pause);
