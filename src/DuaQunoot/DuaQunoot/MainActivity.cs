@@ -30,14 +30,14 @@ namespace DuaQunoot
         static string BasePath;
         static string[] SoundArray;
         static TextView[] TVArray;
-        static int OrignialFromSound = 0;
+        static int OriginalFromSound = 0;
 
 
         static int FromSound = 0;
         static int ToSound = 33;
         static int TimesRepeat = 1;
         static int DoneRepeat = 1;
-        static int OnPuaseState = 0;
+        static int OnPauseState = 0;
          
 
 
@@ -215,7 +215,7 @@ namespace DuaQunoot
             Android.App.AlertDialog.Builder alertDialogbuilder = new Android.App.AlertDialog.Builder(this);
             alertDialogbuilder.SetView(promptView);
 
-            int savedFrom = OrignialFromSound, savedTo = ToSound;
+            int savedFrom = OriginalFromSound, savedTo = ToSound;
             Spinner from_point = promptView.FindViewById<Spinner>(Resource.Id.stop_from_spinner);
             Spinner to_point = promptView.FindViewById<Spinner>(Resource.Id.stop_to_spinner);
             EditText et_repeat = promptView.FindViewById<EditText>(Resource.Id.et_repeat);
@@ -241,7 +241,7 @@ namespace DuaQunoot
             {
                 if (FromSound > ToSound)
                 {
-                    FromSound = OrignialFromSound = savedFrom; ToSound = savedTo;
+                    FromSound = OriginalFromSound = savedFrom; ToSound = savedTo;
                     RepeatRangeValidation();
                     return;
                 }
@@ -254,7 +254,7 @@ namespace DuaQunoot
 
             })
             .SetNegativeButton("Cancel", (e, t) =>
-            { FromSound = OrignialFromSound = savedFrom; ToSound = savedTo; alertDialogbuilder.Dispose(); });
+            { FromSound = OriginalFromSound = savedFrom; ToSound = savedTo; alertDialogbuilder.Dispose(); });
 
             Android.App.AlertDialog alert13 = alertDialogbuilder.Create();
             alert13.Show();
@@ -266,7 +266,7 @@ namespace DuaQunoot
 
             if (spinner.Id.Equals(Resource.Id.stop_from_spinner))
             {
-                FromSound = e.Position; OrignialFromSound = FromSound;
+                FromSound = e.Position; OriginalFromSound = FromSound;
             }
             else if (spinner.Id.Equals(Resource.Id.stop_to_spinner))
             {
@@ -320,7 +320,7 @@ namespace DuaQunoot
             btn_play_pause.Text = GetText(Resource.String.fa_play);
 
             HighlightColor(true);
-            FromSound = OrignialFromSound;
+            FromSound = OriginalFromSound;
             DoneRepeat = 1;
         }
 
@@ -435,7 +435,7 @@ namespace DuaQunoot
 
                 if (DoneRepeat < TimesRepeat)
                 {
-                    FromSound = OrignialFromSound;
+                    FromSound = OriginalFromSound;
                     DoneRepeat = DoneRepeat + 1;
 
                     Play(SoundArray[FromSound], true);
@@ -445,7 +445,7 @@ namespace DuaQunoot
                 {
                     DoneRepeat = 1;
                     ToPause = 1;
-                    FromSound = OrignialFromSound;
+                    FromSound = OriginalFromSound;
                     Stop();
 
                     btn_play_pause.Text = GetText(Resource.String.fa_play);
@@ -472,20 +472,20 @@ namespace DuaQunoot
         protected override void OnPause()
         {
             base.OnPause();
-            OnPuaseState = 1;
+            OnPauseState = 1;
         }
 
         protected override void OnResume()
         {
             base.OnResume();
-            if (OnPuaseState.Equals(1) && ToPause.Equals(0))
+            if (OnPauseState.Equals(1) && ToPause.Equals(0))
             {
                 ToPause = 0;
                 btn_play_pause.Text = GetText(Resource.String.fa_pause);
                 HighlightColor(false);
             }
 
-            OnPuaseState = 0;
+            OnPauseState = 0;
         }
     }
 }
