@@ -23,7 +23,7 @@ namespace DuaQunoot
         static TextView tv_q_5_0, tv_q_5_1, tv_q_5_2, tv_q_5_3, tv_q_5_4, tv_q_5_5, tv_q_5_6;
         static TextView tv_q_6_0, tv_q_6_1, tv_q_6_2, tv_q_6_3;
         static Button btn_play_pause, btn_stop, btn_repeat;
-        static Typeface tf_nh, tf_fa, th_head, tf_nh2;
+        static Typeface tf_nh, tf_fa, tf_head, tf_nh2;
 
         static int ToPause = 1;
         static MediaPlayer _player;
@@ -59,7 +59,7 @@ namespace DuaQunoot
         {
             tf_nh2 = Typeface.CreateFromAsset(Assets, "Al_Mushaf.ttf");
             tf_nh = Typeface.CreateFromAsset(Assets, "AlQalamQuran.ttf");
-            th_head = Typeface.CreateFromAsset(Assets, "JameelNooriNastaleeq.ttf");
+            tf_head = Typeface.CreateFromAsset(Assets, "JameelNooriNastaleeq.ttf");
             tf_fa = Typeface.CreateFromAsset(Assets, "fontawesome_webfont.ttf");
 
             tv_du_title = FindViewById<TextView>(Resource.Id.tv_du_title);
@@ -113,7 +113,7 @@ namespace DuaQunoot
 
         void SetFonts()
         {
-            tv_du_title.SetTypeface(th_head, TypefaceStyle.Bold);
+            tv_du_title.SetTypeface(tf_head, TypefaceStyle.Bold);
 
             tv_q_0_0.SetTypeface(tf_nh, TypefaceStyle.Normal);
             tv_q_0_1.SetTypeface(tf_nh, TypefaceStyle.Normal);
@@ -256,8 +256,8 @@ namespace DuaQunoot
             .SetNegativeButton("Cancel", (e, t) =>
             { FromSound = OriginalFromSound = savedFrom; ToSound = savedTo; alertDialogbuilder.Dispose(); });
 
-            Android.App.AlertDialog alert13 = alertDialogbuilder.Create();
-            alert13.Show();
+            Android.App.AlertDialog alertDialog = alertDialogbuilder.Create();
+            alertDialog.Show();
         }
 
         void spinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
