@@ -480,7 +480,6 @@ namespace DuaQunoot
             base.OnResume();
             if (OnPauseState.Equals(1) && ToPause.Equals(0))
             {
-                ToPause = 0;
                 btn_play_pause.Text = GetText(Resource.String.fa_pause);
                 HighlightColor(false);
             }
